@@ -4,6 +4,101 @@ using System;
 
 public partial class LTDescr : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasMoveY_b__99_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasMoveZ_b__100_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasMoveZ_b__100_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasRotateAround_b__102_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasRotateAroundLocal_b__103_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasPlaySprite_b__104_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasPlaySprite_b__104_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasMove_b__105_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasMove_b__105_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasScale_b__106_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasScale_b__106_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasSizeDelta_b__107_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasSizeDelta_b__107_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setMove_b__111_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setMove_b__111_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setMoveLocal_b__112_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setMoveLocal_b__112_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setMoveToTransform_b__113_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setMoveToTransform_b__113_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setRotate_b__114_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setRotate_b__114_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateLocal_b__115_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateLocal_b__115_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setScale_b__116_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setScale_b__116_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setGUIMove_b__117_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setGUIMove_b__117_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setGUIMoveMargin_b__118_0_Private_Void_0;
+
+    // Each callback is looked up once, under the compiler's own lambda name: <setMove>b__111_0 for
+    // _setMove_b__111_0, a name that C# itself cannot spell.
+    static LTDescr()
+    {
+        IntPtr nativeClass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LTDescr");
+        NativeMethodInfoPtr__setCanvasMoveY_b__99_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setCanvasMoveY>b__99_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasMoveZ_b__100_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setCanvasMoveZ>b__100_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasMoveZ_b__100_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setCanvasMoveZ>b__100_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasRotateAround_b__102_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setCanvasRotateAround>b__102_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasRotateAroundLocal_b__103_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setCanvasRotateAroundLocal>b__103_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasPlaySprite_b__104_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setCanvasPlaySprite>b__104_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasPlaySprite_b__104_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setCanvasPlaySprite>b__104_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasMove_b__105_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setCanvasMove>b__105_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasMove_b__105_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setCanvasMove>b__105_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasScale_b__106_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setCanvasScale>b__106_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasScale_b__106_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setCanvasScale>b__106_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasSizeDelta_b__107_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setCanvasSizeDelta>b__107_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasSizeDelta_b__107_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setCanvasSizeDelta>b__107_1", "System.Void");
+        NativeMethodInfoPtr__setMove_b__111_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setMove>b__111_0", "System.Void");
+        NativeMethodInfoPtr__setMove_b__111_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setMove>b__111_1", "System.Void");
+        NativeMethodInfoPtr__setMoveLocal_b__112_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setMoveLocal>b__112_0", "System.Void");
+        NativeMethodInfoPtr__setMoveLocal_b__112_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setMoveLocal>b__112_1", "System.Void");
+        NativeMethodInfoPtr__setMoveToTransform_b__113_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setMoveToTransform>b__113_0", "System.Void");
+        NativeMethodInfoPtr__setMoveToTransform_b__113_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setMoveToTransform>b__113_1", "System.Void");
+        NativeMethodInfoPtr__setRotate_b__114_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setRotate>b__114_0", "System.Void");
+        NativeMethodInfoPtr__setRotate_b__114_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setRotate>b__114_1", "System.Void");
+        NativeMethodInfoPtr__setRotateLocal_b__115_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setRotateLocal>b__115_0", "System.Void");
+        NativeMethodInfoPtr__setRotateLocal_b__115_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setRotateLocal>b__115_1", "System.Void");
+        NativeMethodInfoPtr__setScale_b__116_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setScale>b__116_0", "System.Void");
+        NativeMethodInfoPtr__setScale_b__116_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setScale>b__116_1", "System.Void");
+        NativeMethodInfoPtr__setGUIMove_b__117_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setGUIMove>b__117_0", "System.Void");
+        NativeMethodInfoPtr__setGUIMove_b__117_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setGUIMove>b__117_1", "System.Void");
+        NativeMethodInfoPtr__setGUIMoveMargin_b__118_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "<setGUIMoveMargin>b__118_0", "System.Void");
+    }
+
+    public LTDescr(IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// Each wrapper below runs one parameterless native callback on this descriptor's native
     /// object. It returns nothing, so the only way a native failure reaches managed code is the

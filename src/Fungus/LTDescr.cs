@@ -1,15 +1,96 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 using System;
 using UnityEngine;
-using UnityEngine.Events;
 namespace Fungus
 {
     public partial class LTDescr : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseInQuad_Public_LTDescr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseOutQuad_Public_LTDescr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseInOutQuad_Public_LTDescr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseInCubic_Public_LTDescr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseOutCubic_Public_LTDescr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseInOutCubic_Public_LTDescr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseInQuart_Public_LTDescr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseOutQuart_Public_LTDescr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseInOutQuart_Public_LTDescr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseInQuint_Public_LTDescr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseOutQuint_Public_LTDescr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseInOutQuint_Public_LTDescr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseInSine_Public_LTDescr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseOutSine_Public_LTDescr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseInOutSine_Public_LTDescr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseInExpo_Public_LTDescr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseOutExpo_Public_LTDescr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseInOutExpo_Public_LTDescr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseInCirc_Public_LTDescr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseOutCirc_Public_LTDescr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseInOutCirc_Public_LTDescr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseInBounce_Public_LTDescr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseOutBounce_Public_LTDescr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseInOutBounce_Public_LTDescr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_setEaseInBack_Public_LTDescr_0;
+
+        /// <summary>
+        /// Looks up each ease setter once, by its native name; all of them return the descriptor.
+        /// </summary>
+        static LTDescr() {
+            var nativeClass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Fungus", "LTDescr");
+            NativeMethodInfoPtr_setEaseInQuad_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseInQuad", "Fungus.LTDescr");
+            NativeMethodInfoPtr_setEaseOutQuad_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseOutQuad", "Fungus.LTDescr");
+            NativeMethodInfoPtr_setEaseInOutQuad_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseInOutQuad", "Fungus.LTDescr");
+            NativeMethodInfoPtr_setEaseInCubic_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseInCubic", "Fungus.LTDescr");
+            NativeMethodInfoPtr_setEaseOutCubic_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseOutCubic", "Fungus.LTDescr");
+            NativeMethodInfoPtr_setEaseInOutCubic_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseInOutCubic", "Fungus.LTDescr");
+            NativeMethodInfoPtr_setEaseInQuart_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseInQuart", "Fungus.LTDescr");
+            NativeMethodInfoPtr_setEaseOutQuart_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseOutQuart", "Fungus.LTDescr");
+            NativeMethodInfoPtr_setEaseInOutQuart_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseInOutQuart", "Fungus.LTDescr");
+            NativeMethodInfoPtr_setEaseInQuint_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseInQuint", "Fungus.LTDescr");
+            NativeMethodInfoPtr_setEaseOutQuint_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseOutQuint", "Fungus.LTDescr");
+            NativeMethodInfoPtr_setEaseInOutQuint_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseInOutQuint", "Fungus.LTDescr");
+            NativeMethodInfoPtr_setEaseInSine_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseInSine", "Fungus.LTDescr");
+            NativeMethodInfoPtr_setEaseOutSine_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseOutSine", "Fungus.LTDescr");
+            NativeMethodInfoPtr_setEaseInOutSine_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseInOutSine", "Fungus.LTDescr");
+            NativeMethodInfoPtr_setEaseInExpo_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseInExpo", "Fungus.LTDescr");
+            NativeMethodInfoPtr_setEaseOutExpo_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseOutExpo", "Fungus.LTDescr");
+            NativeMethodInfoPtr_setEaseInOutExpo_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseInOutExpo", "Fungus.LTDescr");
+            NativeMethodInfoPtr_setEaseInCirc_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseInCirc", "Fungus.LTDescr");
+            NativeMethodInfoPtr_setEaseOutCirc_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseOutCirc", "Fungus.LTDescr");
+            NativeMethodInfoPtr_setEaseInOutCirc_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseInOutCirc", "Fungus.LTDescr");
+            NativeMethodInfoPtr_setEaseInBounce_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseInBounce", "Fungus.LTDescr");
+            NativeMethodInfoPtr_setEaseOutBounce_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseOutBounce", "Fungus.LTDescr");
+            NativeMethodInfoPtr_setEaseInOutBounce_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseInOutBounce", "Fungus.LTDescr");
+            NativeMethodInfoPtr_setEaseInBack_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "setEaseInBack", "Fungus.LTDescr");
+        }
+        
+        public LTDescr(System.IntPtr pointer) : base(pointer) {
+        }
+        
         /// <summary>
         /// Each setEase* method below follows the same pattern: it passes this wrapper's native
         /// pointer to the runtime method named by its NativeMethodInfoPtr field, with no arguments,

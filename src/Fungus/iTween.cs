@@ -10,6 +10,93 @@ namespace Fungus
 	public partial class iTween : MonoBehaviour
 	{
 		
+		private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Static_Void_GameObject_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_CameraFadeFrom_Public_Static_Void_Hashtable_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_CameraFadeTo_Public_Static_Void_Hashtable_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ValueTo_Public_Static_Void_GameObject_Hashtable_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_FadeFrom_Public_Static_Void_GameObject_Hashtable_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_FadeTo_Public_Static_Void_GameObject_Hashtable_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ColorFrom_Public_Static_Void_GameObject_Hashtable_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ColorTo_Public_Static_Void_GameObject_Hashtable_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_AudioFrom_Public_Static_Void_GameObject_Hashtable_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_AudioTo_Public_Static_Void_GameObject_Hashtable_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Stab_Public_Static_Void_GameObject_Hashtable_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_LookFrom_Public_Static_Void_GameObject_Hashtable_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_LookTo_Public_Static_Void_GameObject_Hashtable_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveTo_Public_Static_Void_GameObject_Hashtable_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveFrom_Public_Static_Void_GameObject_Hashtable_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveAdd_Public_Static_Void_GameObject_Hashtable_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveBy_Public_Static_Void_GameObject_Hashtable_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ScaleTo_Public_Static_Void_GameObject_Hashtable_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ScaleFrom_Public_Static_Void_GameObject_Hashtable_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ScaleAdd_Public_Static_Void_GameObject_Hashtable_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ScaleBy_Public_Static_Void_GameObject_Hashtable_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RotateTo_Public_Static_Void_GameObject_Hashtable_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RotateFrom_Public_Static_Void_GameObject_Hashtable_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RotateAdd_Public_Static_Void_GameObject_Hashtable_0;
+
+		/// <summary>
+		/// Looks up each native method once, by the name, return type and parameter types that its
+		/// field is named for; every wrapper below then passes that handle to the runtime.
+		/// </summary>
+		static iTween()
+		{
+			IntPtr nativeClass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Fungus", "iTween");
+			NativeMethodInfoPtr_Init_Public_Static_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "Init", "System.Void", "UnityEngine.GameObject");
+			NativeMethodInfoPtr_CameraFadeFrom_Public_Static_Void_Hashtable_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "CameraFadeFrom", "System.Void", "System.Collections.Hashtable");
+			NativeMethodInfoPtr_CameraFadeTo_Public_Static_Void_Hashtable_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "CameraFadeTo", "System.Void", "System.Collections.Hashtable");
+			NativeMethodInfoPtr_ValueTo_Public_Static_Void_GameObject_Hashtable_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "ValueTo", "System.Void", "UnityEngine.GameObject", "System.Collections.Hashtable");
+			NativeMethodInfoPtr_FadeFrom_Public_Static_Void_GameObject_Hashtable_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "FadeFrom", "System.Void", "UnityEngine.GameObject", "System.Collections.Hashtable");
+			NativeMethodInfoPtr_FadeTo_Public_Static_Void_GameObject_Hashtable_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "FadeTo", "System.Void", "UnityEngine.GameObject", "System.Collections.Hashtable");
+			NativeMethodInfoPtr_ColorFrom_Public_Static_Void_GameObject_Hashtable_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "ColorFrom", "System.Void", "UnityEngine.GameObject", "System.Collections.Hashtable");
+			NativeMethodInfoPtr_ColorTo_Public_Static_Void_GameObject_Hashtable_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "ColorTo", "System.Void", "UnityEngine.GameObject", "System.Collections.Hashtable");
+			NativeMethodInfoPtr_AudioFrom_Public_Static_Void_GameObject_Hashtable_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "AudioFrom", "System.Void", "UnityEngine.GameObject", "System.Collections.Hashtable");
+			NativeMethodInfoPtr_AudioTo_Public_Static_Void_GameObject_Hashtable_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "AudioTo", "System.Void", "UnityEngine.GameObject", "System.Collections.Hashtable");
+			NativeMethodInfoPtr_Stab_Public_Static_Void_GameObject_Hashtable_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "Stab", "System.Void", "UnityEngine.GameObject", "System.Collections.Hashtable");
+			NativeMethodInfoPtr_LookFrom_Public_Static_Void_GameObject_Hashtable_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "LookFrom", "System.Void", "UnityEngine.GameObject", "System.Collections.Hashtable");
+			NativeMethodInfoPtr_LookTo_Public_Static_Void_GameObject_Hashtable_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "LookTo", "System.Void", "UnityEngine.GameObject", "System.Collections.Hashtable");
+			NativeMethodInfoPtr_MoveTo_Public_Static_Void_GameObject_Hashtable_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "MoveTo", "System.Void", "UnityEngine.GameObject", "System.Collections.Hashtable");
+			NativeMethodInfoPtr_MoveFrom_Public_Static_Void_GameObject_Hashtable_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "MoveFrom", "System.Void", "UnityEngine.GameObject", "System.Collections.Hashtable");
+			NativeMethodInfoPtr_MoveAdd_Public_Static_Void_GameObject_Hashtable_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "MoveAdd", "System.Void", "UnityEngine.GameObject", "System.Collections.Hashtable");
+			NativeMethodInfoPtr_MoveBy_Public_Static_Void_GameObject_Hashtable_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "MoveBy", "System.Void", "UnityEngine.GameObject", "System.Collections.Hashtable");
+			NativeMethodInfoPtr_ScaleTo_Public_Static_Void_GameObject_Hashtable_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "ScaleTo", "System.Void", "UnityEngine.GameObject", "System.Collections.Hashtable");
+			NativeMethodInfoPtr_ScaleFrom_Public_Static_Void_GameObject_Hashtable_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "ScaleFrom", "System.Void", "UnityEngine.GameObject", "System.Collections.Hashtable");
+			NativeMethodInfoPtr_ScaleAdd_Public_Static_Void_GameObject_Hashtable_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "ScaleAdd", "System.Void", "UnityEngine.GameObject", "System.Collections.Hashtable");
+			NativeMethodInfoPtr_ScaleBy_Public_Static_Void_GameObject_Hashtable_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "ScaleBy", "System.Void", "UnityEngine.GameObject", "System.Collections.Hashtable");
+			NativeMethodInfoPtr_RotateTo_Public_Static_Void_GameObject_Hashtable_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "RotateTo", "System.Void", "UnityEngine.GameObject", "System.Collections.Hashtable");
+			NativeMethodInfoPtr_RotateFrom_Public_Static_Void_GameObject_Hashtable_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "RotateFrom", "System.Void", "UnityEngine.GameObject", "System.Collections.Hashtable");
+			NativeMethodInfoPtr_RotateAdd_Public_Static_Void_GameObject_Hashtable_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "RotateAdd", "System.Void", "UnityEngine.GameObject", "System.Collections.Hashtable");
+		}
+
+		
+		public iTween(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		
 		private static unsafe void InvokeStatic(IntPtr method, Il2CppObjectBase first)
 		{
 			// Runtime invoke takes an array of argument pointers, one slot per parameter; stack
