@@ -104,7 +104,7 @@ namespace Fungus
             System.IntPtr __exception;
             // The argument array is null because none of the ease setters take parameters; the
             // native method only receives the instance pointer in __0.
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInQuad_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInQuad_Public_LTDescr_0, __0, null, out __exception);
             // This must run before __result is read. If the native method threw, __result cannot
             // be relied on, and this call rethrows that failure as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -122,7 +122,7 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseOutQuad() {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutQuad_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutQuad_Public_LTDescr_0, __0, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -133,7 +133,7 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseInOutQuad() {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutQuad_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutQuad_Public_LTDescr_0, __0, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -145,7 +145,7 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseInCubic() {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInCubic_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInCubic_Public_LTDescr_0, __0, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -156,7 +156,7 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseOutCubic() {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutCubic_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutCubic_Public_LTDescr_0, __0, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -167,7 +167,7 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseInOutCubic() {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutCubic_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutCubic_Public_LTDescr_0, __0, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -178,7 +178,7 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseInQuart() {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInQuart_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInQuart_Public_LTDescr_0, __0, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -189,7 +189,7 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseOutQuart() {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutQuart_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutQuart_Public_LTDescr_0, __0, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -200,7 +200,7 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseInOutQuart() {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutQuart_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutQuart_Public_LTDescr_0, __0, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -211,7 +211,7 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseInQuint() {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInQuint_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInQuint_Public_LTDescr_0, __0, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -222,7 +222,7 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseOutQuint() {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutQuint_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutQuint_Public_LTDescr_0, __0, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -233,7 +233,7 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseInOutQuint() {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutQuint_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutQuint_Public_LTDescr_0, __0, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -244,7 +244,7 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseInSine() {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInSine_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInSine_Public_LTDescr_0, __0, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -255,7 +255,7 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseOutSine() {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutSine_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutSine_Public_LTDescr_0, __0, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -266,7 +266,7 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseInOutSine() {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutSine_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutSine_Public_LTDescr_0, __0, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -277,7 +277,7 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseInExpo() {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInExpo_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInExpo_Public_LTDescr_0, __0, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -288,7 +288,7 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseOutExpo() {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutExpo_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutExpo_Public_LTDescr_0, __0, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -299,7 +299,7 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseInOutExpo() {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutExpo_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutExpo_Public_LTDescr_0, __0, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -310,7 +310,7 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseInCirc() {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInCirc_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInCirc_Public_LTDescr_0, __0, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -321,7 +321,7 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseOutCirc() {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutCirc_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutCirc_Public_LTDescr_0, __0, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -332,7 +332,7 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseInOutCirc() {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutCirc_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutCirc_Public_LTDescr_0, __0, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -343,7 +343,7 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseInBounce() {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInBounce_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInBounce_Public_LTDescr_0, __0, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -354,7 +354,7 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseOutBounce() {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutBounce_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutBounce_Public_LTDescr_0, __0, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -365,7 +365,7 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseInOutBounce() {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutBounce_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutBounce_Public_LTDescr_0, __0, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -377,7 +377,7 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseInBack() {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInBack_Public_LTDescr_0, __0, (void**) null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInBack_Public_LTDescr_0, __0, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
