@@ -100,11 +100,11 @@ namespace Fungus
         public unsafe Fungus.LTDescr setEaseInQuad() {
             // Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object behind it,
             // so a tween whose native object is gone fails here, before any native call is made.
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
             // The argument array is null because none of the ease setters take parameters; the
-            // native method only receives the instance pointer in __0.
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInQuad_Public_LTDescr_0, __0, null, out __exception);
+            // native method only receives the instance pointer in __instance.
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInQuad_Public_LTDescr_0, __instance, null, out __exception);
             // This must run before __result is read. If the native method threw, __result cannot
             // be relied on, and this call rethrows that failure as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -120,9 +120,9 @@ namespace Fungus
         /// null handling as setEaseInQuad.
         /// </summary>
         public unsafe Fungus.LTDescr setEaseOutQuad() {
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutQuad_Public_LTDescr_0, __0, null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutQuad_Public_LTDescr_0, __instance, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -131,9 +131,9 @@ namespace Fungus
         /// Picks the quadratic curve that eases at both ends.
         /// </summary>
         public unsafe Fungus.LTDescr setEaseInOutQuad() {
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutQuad_Public_LTDescr_0, __0, null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutQuad_Public_LTDescr_0, __instance, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -143,9 +143,9 @@ namespace Fungus
         /// calling another setter afterwards leaves whichever curve the native side stored last.
         /// </summary>
         public unsafe Fungus.LTDescr setEaseInCubic() {
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInCubic_Public_LTDescr_0, __0, null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInCubic_Public_LTDescr_0, __instance, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -154,9 +154,9 @@ namespace Fungus
         /// Picks the cubic ease-out curve.
         /// </summary>
         public unsafe Fungus.LTDescr setEaseOutCubic() {
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutCubic_Public_LTDescr_0, __0, null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutCubic_Public_LTDescr_0, __instance, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -165,9 +165,9 @@ namespace Fungus
         /// Picks the cubic curve that eases at both ends.
         /// </summary>
         public unsafe Fungus.LTDescr setEaseInOutCubic() {
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutCubic_Public_LTDescr_0, __0, null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutCubic_Public_LTDescr_0, __instance, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -176,9 +176,9 @@ namespace Fungus
         /// Picks the quartic ease-in curve.
         /// </summary>
         public unsafe Fungus.LTDescr setEaseInQuart() {
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInQuart_Public_LTDescr_0, __0, null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInQuart_Public_LTDescr_0, __instance, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -187,9 +187,9 @@ namespace Fungus
         /// Picks the quartic ease-out curve.
         /// </summary>
         public unsafe Fungus.LTDescr setEaseOutQuart() {
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutQuart_Public_LTDescr_0, __0, null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutQuart_Public_LTDescr_0, __instance, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -198,9 +198,9 @@ namespace Fungus
         /// Picks the quartic curve that eases at both ends.
         /// </summary>
         public unsafe Fungus.LTDescr setEaseInOutQuart() {
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutQuart_Public_LTDescr_0, __0, null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutQuart_Public_LTDescr_0, __instance, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -209,9 +209,9 @@ namespace Fungus
         /// Picks the quintic ease-in curve.
         /// </summary>
         public unsafe Fungus.LTDescr setEaseInQuint() {
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInQuint_Public_LTDescr_0, __0, null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInQuint_Public_LTDescr_0, __instance, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -220,9 +220,9 @@ namespace Fungus
         /// Picks the quintic ease-out curve.
         /// </summary>
         public unsafe Fungus.LTDescr setEaseOutQuint() {
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutQuint_Public_LTDescr_0, __0, null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutQuint_Public_LTDescr_0, __instance, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -231,9 +231,9 @@ namespace Fungus
         /// Picks the quintic curve that eases at both ends.
         /// </summary>
         public unsafe Fungus.LTDescr setEaseInOutQuint() {
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutQuint_Public_LTDescr_0, __0, null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutQuint_Public_LTDescr_0, __instance, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -242,9 +242,9 @@ namespace Fungus
         /// Picks the sine ease-in curve.
         /// </summary>
         public unsafe Fungus.LTDescr setEaseInSine() {
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInSine_Public_LTDescr_0, __0, null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInSine_Public_LTDescr_0, __instance, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -253,9 +253,9 @@ namespace Fungus
         /// Picks the sine ease-out curve.
         /// </summary>
         public unsafe Fungus.LTDescr setEaseOutSine() {
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutSine_Public_LTDescr_0, __0, null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutSine_Public_LTDescr_0, __instance, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -264,9 +264,9 @@ namespace Fungus
         /// Picks the sine curve that eases at both ends.
         /// </summary>
         public unsafe Fungus.LTDescr setEaseInOutSine() {
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutSine_Public_LTDescr_0, __0, null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutSine_Public_LTDescr_0, __instance, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -275,9 +275,9 @@ namespace Fungus
         /// Picks the exponential ease-in curve.
         /// </summary>
         public unsafe Fungus.LTDescr setEaseInExpo() {
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInExpo_Public_LTDescr_0, __0, null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInExpo_Public_LTDescr_0, __instance, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -286,9 +286,9 @@ namespace Fungus
         /// Picks the exponential ease-out curve.
         /// </summary>
         public unsafe Fungus.LTDescr setEaseOutExpo() {
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutExpo_Public_LTDescr_0, __0, null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutExpo_Public_LTDescr_0, __instance, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -297,9 +297,9 @@ namespace Fungus
         /// Picks the exponential curve that eases at both ends.
         /// </summary>
         public unsafe Fungus.LTDescr setEaseInOutExpo() {
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutExpo_Public_LTDescr_0, __0, null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutExpo_Public_LTDescr_0, __instance, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -308,9 +308,9 @@ namespace Fungus
         /// Picks the circular ease-in curve.
         /// </summary>
         public unsafe Fungus.LTDescr setEaseInCirc() {
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInCirc_Public_LTDescr_0, __0, null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInCirc_Public_LTDescr_0, __instance, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -319,9 +319,9 @@ namespace Fungus
         /// Picks the circular ease-out curve.
         /// </summary>
         public unsafe Fungus.LTDescr setEaseOutCirc() {
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutCirc_Public_LTDescr_0, __0, null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutCirc_Public_LTDescr_0, __instance, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -330,9 +330,9 @@ namespace Fungus
         /// Picks the circular curve that eases at both ends.
         /// </summary>
         public unsafe Fungus.LTDescr setEaseInOutCirc() {
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutCirc_Public_LTDescr_0, __0, null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutCirc_Public_LTDescr_0, __instance, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -341,9 +341,9 @@ namespace Fungus
         /// Picks the bounce ease-in curve.
         /// </summary>
         public unsafe Fungus.LTDescr setEaseInBounce() {
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInBounce_Public_LTDescr_0, __0, null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInBounce_Public_LTDescr_0, __instance, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -352,9 +352,9 @@ namespace Fungus
         /// Picks the bounce ease-out curve.
         /// </summary>
         public unsafe Fungus.LTDescr setEaseOutBounce() {
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutBounce_Public_LTDescr_0, __0, null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseOutBounce_Public_LTDescr_0, __instance, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -363,9 +363,9 @@ namespace Fungus
         /// Picks the bounce curve that eases at both ends.
         /// </summary>
         public unsafe Fungus.LTDescr setEaseInOutBounce() {
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutBounce_Public_LTDescr_0, __0, null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInOutBounce_Public_LTDescr_0, __instance, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
@@ -375,9 +375,9 @@ namespace Fungus
         /// such value is whatever the native tween already holds.
         /// </summary>
         public unsafe Fungus.LTDescr setEaseInBack() {
-            var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInBack_Public_LTDescr_0, __0, null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(Fungus.LTDescr.NativeMethodInfoPtr_setEaseInBack_Public_LTDescr_0, __instance, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == System.IntPtr.Zero ? null : new Fungus.LTDescr(__result);
         }
